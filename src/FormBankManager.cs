@@ -130,6 +130,7 @@ namespace BankManager
                 foreach (var tran in this.PaymentTransactions)
                 {
                     tran.Batch = BatchProcessType.Payments;
+                    tran.NetEffect = tran.Debit - tran.Credit;
                 }
                 // PaymentTransactions is a lazy query over the cache, so it is re-evaluated here
                 // and again by whoever enumerates the result. The result is not a snapshot.
@@ -140,6 +141,7 @@ namespace BankManager
                 foreach (var tran in this.ReceiptTransactions)
                 {
                     tran.Batch = BatchProcessType.Receipts;
+                    tran.NetEffect = tran.Debit - tran.Credit;
                 }
                 return this.ReceiptTransactions;
             }
@@ -147,6 +149,7 @@ namespace BankManager
             foreach (var tran in this.AllTransactions)
             {
                 tran.Batch = BatchProcessType.Collective;
+                tran.NetEffect = tran.Debit - tran.Credit;
             }
             return this.AllTransactions;
         }
