@@ -84,10 +84,10 @@ namespace BankManager.Services
             var module = field("Module");
             if (module.Length > 0)
             {
-                var moduleName = new[] { ModuleType.GL, ModuleType.Customers, ModuleType.Suppliers }
-                    .Where(a => string.Equals(a.ToString(), module, StringComparison.OrdinalIgnoreCase));
-                if (moduleName.Any())
-                    tran.Module = moduleName.First();
+                var moduleType = new ModuleType?[] { ModuleType.GL, ModuleType.Customers, ModuleType.Suppliers }
+                    .FirstOrDefault(a => string.Equals(a.ToString(), module, StringComparison.OrdinalIgnoreCase));
+                if (moduleType.HasValue)
+                    tran.Module = moduleType.Value;
                 else
                     errors.Add($"Invalid module '{module}'");
             }

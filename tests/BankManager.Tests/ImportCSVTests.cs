@@ -1,6 +1,8 @@
 using BankManager.Enums;
+using BankManager.Models;
 using BankManager.Services;
 using System;
+using System.Collections.Generic;
 using System.IO;
 using Xunit;
 
@@ -12,7 +14,7 @@ namespace BankManager.Tests
 
         public void Dispose() => File.Delete(_path);
 
-        private System.Collections.Generic.List<Models.Transaction> Import(params string[] lines)
+        private List<Transaction> Import(params string[] lines)
         {
             File.WriteAllLines(_path, lines);
             return ImportCSV.Import(_path);
