@@ -154,8 +154,7 @@ namespace BankManager.Tests
             reloaded.InitByWorkFolder(_workFolder);
             Assert.False(ShowPreview(reloaded, form => form.Close()));
             Assert.Equal(0, reloaded.FinalBatch.Count);
-            var left = CachedInfo.Load(File.ReadAllText(CachePath), xml => { }).Trans;
-            Assert.Equal(new[] { "Deposit", "Bad" }, left.Select(a => a.Description));
+            Assert.Equal(new[] { "Deposit", "Bad" }, SavedCache.Trans.Select(a => a.Description));
         }
 
         [Fact]
@@ -208,8 +207,9 @@ namespace BankManager.Tests
                 form.Close();
             });
 
-            Assert.Equal(new[] { "Rent", "Deposit", "Bad" }, SavedCache.Trans.Select(a => a.Description));
-            Assert.NotNull(SavedCache.LookupHistory(new FileInfo(csv)));
+            var saved = SavedCache;
+            Assert.Equal(new[] { "Rent", "Deposit", "Bad" }, saved.Trans.Select(a => a.Description));
+            Assert.NotNull(saved.LookupHistory(new FileInfo(csv)));
         }
 
         [Fact]
@@ -286,8 +286,9 @@ namespace BankManager.Tests
                 form.Close();
             });
 
-            Assert.Empty(SavedCache.Trans);
-            Assert.NotNull(SavedCache.LookupHistory(new FileInfo(csv)));
+            var saved = SavedCache;
+            Assert.Empty(saved.Trans);
+            Assert.NotNull(saved.LookupHistory(new FileInfo(csv)));
         }
 
         [Fact]
