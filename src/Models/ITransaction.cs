@@ -114,9 +114,8 @@ namespace BankManager.Models
 
         /// <summary>
         /// If <c>null</c> value, transaction is validated.
-        /// Otherwise, indicates a validation error.
-        /// Release implementation does not cause valiation errors since
-        /// the import tool validates checksums.
+        /// Otherwise, indicates a validation error: the import tool
+        /// names each field of the CSV line that could not be read.
         /// </summary>
         [DispId(16)]
         string ValidationError { get; set; }
