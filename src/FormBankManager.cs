@@ -290,13 +290,13 @@ namespace BankManager
         {
             if (dataGridViewAll.Visible)
             {
-                var colRectRecept = dataGridViewAll.GetColumnDisplayRectangle(dataGridViewAll.Columns["Receipt"].Index, false);
+                var colRectReceipt = dataGridViewAll.GetColumnDisplayRectangle(dataGridViewAll.Columns["Receipt"].Index, false);
                 var colRectPayment = dataGridViewAll.GetColumnDisplayRectangle(dataGridViewAll.Columns["Payment"].Index, false);
                 // The receipt box sits directly after the spacer column, and the payment box
                 // follows in the next footer column. This only stays aligned while Payment is the
                 // column immediately right of Receipt.
-                uxViewAllFooterTableLayoutPanel.ColumnStyles[0].Width = 2 + colRectRecept.X;
-                textBoxAllReceipt.Width = colRectRecept.Width - 1;
+                uxViewAllFooterTableLayoutPanel.ColumnStyles[0].Width = 2 + colRectReceipt.X;
+                textBoxAllReceipt.Width = colRectReceipt.Width - 1;
                 textBoxAllPayment.Width = colRectPayment.Width - 1;
             }
         }
