@@ -421,10 +421,7 @@ namespace BankManager
 
         private void buttonCreate_Click(object sender, EventArgs e)
         {
-            var indexSelected = comboBoxCreate.SelectedIndex;
-            var isGridViewEmpty = IsGridEmpty(indexSelected);
-
-            if (isGridViewEmpty)
+            if (IsGridEmpty(comboBoxCreate.SelectedIndex))
             {
                 System.Windows.Forms.MessageBox.Show(emptyBatchMessage, title);
                 return;
