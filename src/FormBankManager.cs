@@ -49,11 +49,11 @@ namespace BankManager
             dataGridViewPayment.Columns.Add(ColumnBuilder.Currency("Payment").Width(100).Build());
             dataGridViewPayment.CellFormatting += (object sender, DataGridViewCellFormattingEventArgs e) =>
             {
-                FormatErrorRow((System.Windows.Forms.DataGridView)sender, e.RowIndex, e.ColumnIndex);
+                FormatErrorRow((DataGridView)sender, e.RowIndex, e.ColumnIndex);
             };
             // Selection is cleared on every change, so rows are never shown as selected. No action
             // on this form depends on a selected row.
-            dataGridViewPayment.SelectionChanged += (object sender, EventArgs e) => { ((System.Windows.Forms.DataGridView)sender).ClearSelection(); };
+            dataGridViewPayment.SelectionChanged += (object sender, EventArgs e) => { ((DataGridView)sender).ClearSelection(); };
             dataGridViewPayment.ColumnWidthChanged += (object sender, DataGridViewColumnEventArgs e) => { DoLayoutForTextBoxPayment(); };
 
             dataGridViewReceipt.RowHeadersWidth = 50;
@@ -66,9 +66,9 @@ namespace BankManager
             dataGridViewReceipt.Columns.Add(ColumnBuilder.Currency("Receipt").Width(100).Build());
             dataGridViewReceipt.CellFormatting += (object sender, DataGridViewCellFormattingEventArgs e) =>
             {
-                FormatErrorRow((System.Windows.Forms.DataGridView)sender, e.RowIndex, e.ColumnIndex);
+                FormatErrorRow((DataGridView)sender, e.RowIndex, e.ColumnIndex);
             };
-            dataGridViewReceipt.SelectionChanged += (object sender, EventArgs e) => { ((System.Windows.Forms.DataGridView)sender).ClearSelection(); };
+            dataGridViewReceipt.SelectionChanged += (object sender, EventArgs e) => { ((DataGridView)sender).ClearSelection(); };
             dataGridViewReceipt.ColumnWidthChanged += (object sender, DataGridViewColumnEventArgs e) => { DoLayoutForTextBoxReceipt(); };
 
             dataGridViewAll.RowHeadersWidth = 50;
@@ -82,9 +82,9 @@ namespace BankManager
             dataGridViewAll.Columns.Add(ColumnBuilder.Currency("Payment").Width(100).Build());
             dataGridViewAll.CellFormatting += (object sender, DataGridViewCellFormattingEventArgs e) =>
             {
-                FormatErrorRow((System.Windows.Forms.DataGridView)sender, e.RowIndex, e.ColumnIndex);
+                FormatErrorRow((DataGridView)sender, e.RowIndex, e.ColumnIndex);
             };
-            dataGridViewAll.SelectionChanged += (object sender, EventArgs e) => { ((System.Windows.Forms.DataGridView)sender).ClearSelection(); };
+            dataGridViewAll.SelectionChanged += (object sender, EventArgs e) => { ((DataGridView)sender).ClearSelection(); };
             dataGridViewAll.ColumnWidthChanged += (object sender, DataGridViewColumnEventArgs e) => { DoLayoutForTextBoxAll(); };
 
             _cachedInfo = cachedInfo;
@@ -206,10 +206,10 @@ namespace BankManager
             {
                 var message = string.Format(csvFileHandledMessageFmt, activeFileInfo.Name, activeFileInfo.LastWriteTime, activeHist.ImportTimestamp);
                 
-                if (System.Windows.Forms.MessageBox.Show(
+                if (MessageBox.Show(
                         this, message, csvFileHandledTitle,
-                        System.Windows.Forms.MessageBoxButtons.YesNo,
-                        System.Windows.Forms.MessageBoxIcon.Asterisk) == System.Windows.Forms.DialogResult.No)
+                        MessageBoxButtons.YesNo,
+                        MessageBoxIcon.Asterisk) == DialogResult.No)
                 {
                     return;                     // Cancel
                 }
@@ -224,7 +224,7 @@ namespace BankManager
             
             if (!importTransactions.Any())
             {
-                System.Windows.Forms.MessageBox.Show(this, importFileEmptyMessage, importFileEmptyTitle);
+                MessageBox.Show(this, importFileEmptyMessage, importFileEmptyTitle);
                 return;
             }
 
@@ -233,15 +233,15 @@ namespace BankManager
             // falls through to append, and Cancel aborts.
             if (_cachedInfo.Trans.Any())
             {
-                var result = System.Windows.Forms.MessageBox.Show(
+                var result = MessageBox.Show(
                                 this, importReplaceOrAppendMessage, importReplaceOrAppendTitle,
-                                System.Windows.Forms.MessageBoxButtons.YesNoCancel,
-                                System.Windows.Forms.MessageBoxIcon.Question);
-                if (result == System.Windows.Forms.DialogResult.Cancel)
+                                MessageBoxButtons.YesNoCancel,
+                                MessageBoxIcon.Question);
+                if (result == DialogResult.Cancel)
                 {
                     return;
                 }
-                if (result == System.Windows.Forms.DialogResult.Yes)
+                if (result == DialogResult.Yes)
                 {
                     _cachedInfo.Trans.Clear();
                 }
@@ -306,11 +306,11 @@ namespace BankManager
         /// Validation cell and the whole row is tinted pink. Because the style is set on the row, a
         /// row that later becomes valid keeps the tint until the grid is rebound.
         /// </summary>
-        private void FormatErrorRow(System.Windows.Forms.DataGridView dataGridView, int rowIndex, int columnIndex)
+        private void FormatErrorRow(DataGridView dataGridView, int rowIndex, int columnIndex)
         {
             if (columnIndex == 0)
             {
-                System.Windows.Forms.DataGridViewRow row = dataGridView.Rows[rowIndex];
+                DataGridViewRow row = dataGridView.Rows[rowIndex];
                 var transRow = row.DataBoundItem as TransactionRow;
                 if (transRow != null && !string.IsNullOrEmpty(transRow.ValidationText))
                 {
@@ -350,7 +350,7 @@ namespace BankManager
             tabControl.Focus();
         }
 
-        private void PopulateGridView(System.Windows.Forms.DataGridView dataGrid, IEnumerable<Transaction> trans)
+        private void PopulateGridView(DataGridView dataGrid, IEnumerable<Transaction> trans)
         {
             // The row number is the 1-based position within this particular list. The same
             // transaction can show different Row values in the Payment, Receipt and All tabs. For
@@ -413,7 +413,7 @@ namespace BankManager
 
         private void buttonImport_Click(object sender, EventArgs e)
         {
-            if (openFileDialogImport.ShowDialog() == System.Windows.Forms.DialogResult.OK)
+            if (openFileDialogImport.ShowDialog() == DialogResult.OK)
             {
                 ImportCsvFile(openFileDialogImport.FileName);
             }
@@ -423,12 +423,12 @@ namespace BankManager
         {
             if (IsGridEmpty(comboBoxCreate.SelectedIndex))
             {
-                System.Windows.Forms.MessageBox.Show(emptyBatchMessage, title);
+                MessageBox.Show(emptyBatchMessage, title);
                 return;
             }
 
             // Setting DialogResult closes a modal form. The caller then reads GetSubmittedBatch.
-            this.DialogResult = System.Windows.Forms.DialogResult.OK;
+            this.DialogResult = DialogResult.OK;
         }
 
         /// <summary>
@@ -449,8 +449,8 @@ namespace BankManager
         /// </summary>
         private void buttonDelete_Click(object sender, EventArgs e)
         {
-            var result = System.Windows.Forms.MessageBox.Show(this, deleteRowsMessage, deleteRowsTitle, System.Windows.Forms.MessageBoxButtons.YesNo, System.Windows.Forms.MessageBoxIcon.Question);
-            if (result != System.Windows.Forms.DialogResult.Yes)
+            var result = MessageBox.Show(this, deleteRowsMessage, deleteRowsTitle, MessageBoxButtons.YesNo, MessageBoxIcon.Question);
+            if (result != DialogResult.Yes)
                 return;
 
             _cachedInfo.Trans.RemoveAll(a => !string.IsNullOrEmpty(a.ValidationError));
